@@ -1,0 +1,33 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Windows.Forms;
+
+namespace iPod_Emulator
+{
+	public partial class Form1 : Form
+	{
+		public Form1()
+		{
+			InitializeComponent();
+
+		}
+
+		private void Button3_Click(object sender, EventArgs e)
+		{
+			Hide();
+			My.MyProject.Forms.Form2.Show();
+		}
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			Hide();
+			My.MyProject.Forms.Form4.Show();
+		}
+
+		private void OK_Click(object sender, EventArgs e)
+		{
+			Hide();
+			My.MyProject.Forms.Music.Show();
+		}
+	}
+}
