@@ -473,4 +473,8 @@ namespace iPod_Emulator.My
             }
         }
     }
+
+    internal partial class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+    {
+    }
 }

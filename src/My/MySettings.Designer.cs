@@ -46,4 +46,16 @@ namespace iPod_Emulator.My
             }
         }
     }
+
+    [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static MySettings Settings
+        {
+            get { return MySettings.Default; }
+        }
+    }
 }

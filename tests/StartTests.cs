@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using iPod_Emulator.My;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace iPod_Emulator.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainShowsForm1WithMusicHighlighted()
+        {
+            Form mainForm = null;
+            bool visible = false;
+            string row = null;
+            EventHandler idle = null;
+            idle = (sender, e) =>
+            {
+                Application.Idle -= idle;
+                mainForm = MyProject.Application.ApplicationContext.MainForm;
+                visible = mainForm.Visible;
+                row = NavigationTests.Highlighted(mainForm);
+                mainForm.Close();
+            };
+            Application.Idle += idle;
+
+            MyApplication.Main(new string[0]);
+
+            Assert.IsType<Form1>(mainForm);
+            Assert.True(visible);
+            Assert.Equal("Music", row);
+        }
+    }
+}
