@@ -29,5 +29,12 @@ namespace iPod_Emulator
 			Hide();
 			My.MyProject.Forms.Music.Show();
 		}
+
+		// Every other screen hides this main form, so closing one with its title-bar X closes this
+		// form too and the program ends, as it does when Form1 itself is closed.
+		internal static void Screen_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			My.MyProject.Forms.Form1.Close();
+		}
 	}
 }

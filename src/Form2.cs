@@ -37,6 +37,7 @@ namespace iPod_Emulator
         public Form2()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         [DebuggerNonUserCode()]

@@ -431,6 +431,7 @@ namespace iPod_Emulator
         public Form4()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         private void OK_Click(object sender, EventArgs e)

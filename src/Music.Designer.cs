@@ -85,6 +85,7 @@ namespace iPod_Emulator
         public Music()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         [DebuggerNonUserCode]

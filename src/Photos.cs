@@ -85,6 +85,7 @@ namespace iPod_Emulator
         public Photos()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         [DebuggerNonUserCode]

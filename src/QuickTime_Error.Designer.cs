@@ -19,6 +19,7 @@ namespace iPod_Emulator
         public QuickTime_Error()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)

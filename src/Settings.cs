@@ -54,6 +54,7 @@ namespace iPod_Emulator
         public Settings()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         [DebuggerNonUserCode]

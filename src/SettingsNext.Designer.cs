@@ -54,6 +54,7 @@ namespace iPod_Emulator
         public SettingsNext()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         [DebuggerNonUserCode]

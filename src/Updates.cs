@@ -85,6 +85,7 @@ namespace iPod_Emulator
         public Updates()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         [DebuggerNonUserCode]

@@ -8,6 +8,7 @@ namespace iPod_Emulator
         public iExtras_Error()
         {
             InitializeComponent();
+            FormClosed += Form1.Screen_FormClosed;
         }
 
         private void Button8_Click(object sender, EventArgs e)

@@ -32,5 +32,30 @@ namespace iPod_Emulator.Tests
             Assert.True(visible);
             Assert.Equal("Music", row);
         }
+
+        [Fact]
+        public void ClosingAScreenWithItsTitleBarEndsTheProgram()
+        {
+            bool stillRunning = false;
+            EventHandler check = (sender, e) =>
+            {
+                stillRunning = true;
+                MyProject.Application.ApplicationContext.MainForm.Close();
+            };
+            EventHandler idle = null;
+            idle = (sender, e) =>
+            {
+                Application.Idle -= idle;
+                MyProject.Forms.Form1.OK.PerformClick();
+                MyProject.Forms.Music.Close();
+                Application.Idle += check;
+            };
+            Application.Idle += idle;
+
+            MyApplication.Main(new string[0]);
+            Application.Idle -= check;
+
+            Assert.False(stillRunning);
+        }
     }
 }
