@@ -492,18 +492,15 @@ namespace iPod_Emulator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_1 = Button3_Click;
-				var _Button3 = this._Button3;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value_1;
+					_Button3.Click -= Button3_Click;
 				}
 
-				this._Button3 = value;
-				_Button3 = this._Button3;
+				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value_1;
+					_Button3.Click += Button3_Click;
 				}
 			}
 		}
@@ -534,18 +531,15 @@ namespace iPod_Emulator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_1 = Button1_Click;
-				var _Button1 = this._Button1;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value_1;
+					_Button1.Click -= Button1_Click;
 				}
 
-				this._Button1 = value;
-				_Button1 = this._Button1;
+				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value_1;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -560,18 +554,15 @@ namespace iPod_Emulator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_1 = OK_Click;
-				var _OK = this._OK;
 				if (_OK != null)
 				{
-					_OK.Click -= value_1;
+					_OK.Click -= OK_Click;
 				}
 
-				this._OK = value;
-				_OK = this._OK;
+				_OK = value;
 				if (_OK != null)
 				{
-					_OK.Click += value_1;
+					_OK.Click += OK_Click;
 				}
 			}
 		}

@@ -319,17 +319,15 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__Button3 = _Button3;
-                if (withEventsField__Button3 != null)
+                if (_Button3 != null)
                 {
-                    withEventsField__Button3.Click -= Button3_Click;
+                    _Button3.Click -= Button3_Click;
                 }
 
                 _Button3 = value;
-                var withEventsField__Button32 = _Button3;
-                if (withEventsField__Button32 != null)
+                if (_Button3 != null)
                 {
-                    withEventsField__Button32.Click += Button3_Click;
+                    _Button3.Click += Button3_Click;
                 }
             }
         }
@@ -346,17 +344,15 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__Button1 = _Button1;
-                if (withEventsField__Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField__Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
-                var withEventsField__Button12 = _Button1;
-                if (withEventsField__Button12 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField__Button12.Click += Button1_Click;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -412,17 +408,15 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__OK = _OK;
-                if (withEventsField__OK != null)
+                if (_OK != null)
                 {
-                    withEventsField__OK.Click -= OK_Click;
+                    _OK.Click -= OK_Click;
                 }
 
                 _OK = value;
-                var withEventsField__OK2 = _OK;
-                if (withEventsField__OK2 != null)
+                if (_OK != null)
                 {
-                    withEventsField__OK2.Click += OK_Click;
+                    _OK.Click += OK_Click;
                 }
             }
         }

@@ -384,12 +384,11 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = OK_Click;
                 if (_OK != null)
-                    _OK.Click -= eventHandler;
+                    _OK.Click -= OK_Click;
                 _OK = value;
                 if (_OK != null)
-                    _OK.Click += eventHandler;
+                    _OK.Click += OK_Click;
             }
         }
 
@@ -420,12 +419,11 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = Button8_Click;
                 if (_Button8 != null)
-                    _Button8.Click -= eventHandler;
+                    _Button8.Click -= Button8_Click;
                 _Button8 = value;
                 if (_Button8 != null)
-                    _Button8.Click += eventHandler;
+                    _Button8.Click += Button8_Click;
             }
         }
 

@@ -394,17 +394,14 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = Button8_Click;
-                Button locButton8 = _Button8;
-                if (locButton8 != null)
+                if (_Button8 != null)
                 {
-                    locButton8.Click -= handler;
+                    _Button8.Click -= Button8_Click;
                 }
                 _Button8 = value;
-                locButton8 = _Button8;
-                if (locButton8 != null)
+                if (_Button8 != null)
                 {
-                    locButton8.Click += handler;
+                    _Button8.Click += Button8_Click;
                 }
             }
         }

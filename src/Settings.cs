@@ -335,17 +335,16 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(Button3_Click);
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= handler;
+                    _Button3.Click -= Button3_Click;
                 }
 
                 _Button3 = value;
 
                 if (_Button3 != null)
                 {
-                    _Button3.Click += handler;
+                    _Button3.Click += Button3_Click;
                 }
             }
         }
@@ -377,17 +376,16 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(OK_Click);
                 if (_OK != null)
                 {
-                    _OK.Click -= handler;
+                    _OK.Click -= OK_Click;
                 }
 
                 _OK = value;
 
                 if (_OK != null)
                 {
-                    _OK.Click += handler;
+                    _OK.Click += OK_Click;
                 }
             }
         }
@@ -419,17 +417,16 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(Button8_Click);
                 if (_Button8 != null)
                 {
-                    _Button8.Click -= handler;
+                    _Button8.Click -= Button8_Click;
                 }
 
                 _Button8 = value;
 
                 if (_Button8 != null)
                 {
-                    _Button8.Click += handler;
+                    _Button8.Click += Button8_Click;
                 }
             }
         }

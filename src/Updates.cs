@@ -412,12 +412,11 @@ namespace iPod_Emulator
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = Button8_Click;
                 if (_Button8 != null)
-                    _Button8.Click -= eventHandler;
+                    _Button8.Click -= Button8_Click;
                 _Button8 = value;
                 if (_Button8 != null)
-                    _Button8.Click += eventHandler;
+                    _Button8.Click += Button8_Click;
             }
         }
 

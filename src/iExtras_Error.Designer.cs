@@ -409,15 +409,14 @@ namespace iPod_Emulator
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler handler = Button8_Click;
                 if (_Button8 != null)
                 {
-                    _Button8.Click -= handler;
+                    _Button8.Click -= Button8_Click;
                 }
                 _Button8 = value;
                 if (_Button8 != null)
                 {
-                    _Button8.Click += handler;
+                    _Button8.Click += Button8_Click;
                 }
             }
         }
