@@ -127,7 +127,7 @@ namespace iPod_Emulator
 			this.Label2.Text = "iPod";
 			//Label1
 			this.Label1.AutoSize = true;
-			this.Label1.Font = new Font("Microsoft Sans Serif", 20.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(238));
+			this.Label1.Font = new Font("Microsoft Sans Serif", 20.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
 			this.Label1.ForeColor = SystemColors.ControlLight;
 			this.Label1.Location = new Point(283, 71);
 			this.Label1.Name = "Label1";

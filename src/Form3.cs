@@ -208,7 +208,7 @@ namespace iPod_Emulator
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new Font("Microsoft Sans Serif", 20.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)238));
+            Label1.Font = new Font("Microsoft Sans Serif", 20.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             Label1.ForeColor = SystemColors.ControlLight;
             Label1.Location = new Point(284, 73);
             Label1.Name = "Label1";
@@ -232,7 +232,7 @@ namespace iPod_Emulator
             // Label7
             // 
             Label7.AutoSize = true;
-            Label7.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, ((byte)0));
+            Label7.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label7.Location = new Point(3, 72);
             Label7.Name = "Label7";
             Label7.Size = new Size(62, 16);
@@ -243,7 +243,7 @@ namespace iPod_Emulator
             // 
             Label6.AutoSize = true;
             Label6.BackColor = SystemColors.ActiveCaption;
-            Label6.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, ((byte)0));
+            Label6.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label6.Location = new Point(3, 56);
             Label6.Name = "Label6";
             Label6.Size = new Size(49, 16);
@@ -254,7 +254,7 @@ namespace iPod_Emulator
             // 
             Label5.AutoSize = true;
             Label5.BackColor = SystemColors.ControlLightLight;
-            Label5.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, ((byte)0));
+            Label5.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label5.Location = new Point(3, 40);
             Label5.Name = "Label5";
             Label5.Size = new Size(53, 16);
@@ -265,7 +265,7 @@ namespace iPod_Emulator
             // 
             Label4.AutoSize = true;
             Label4.BackColor = SystemColors.ControlLightLight;
-            Label4.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, ((byte)0));
+            Label4.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label4.Location = new Point(3, 24);
             Label4.Name = "Label4";
             Label4.Size = new Size(47, 16);
@@ -285,7 +285,7 @@ namespace iPod_Emulator
             // Label3
             // 
             Label3.AutoSize = true;
-            Label3.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, ((byte)0));
+            Label3.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label3.Location = new Point(179, 5);
             Label3.Name = "Label3";
             Label3.Size = new Size(41, 16);
@@ -295,7 +295,7 @@ namespace iPod_Emulator
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, ((byte)0));
+            Label2.Font = new Font("Montserrat", 9.749999f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label2.Location = new Point(87, 5);
             Label2.Name = "Label2";
             Label2.Size = new Size(38, 16);

@@ -181,7 +181,7 @@ namespace iPod_Emulator
             //Label1
             //
             this.Label1.AutoSize = true;
-            this.Label1.Font = new Font("Microsoft Sans Serif", 20.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)238);
+            this.Label1.Font = new Font("Microsoft Sans Serif", 20.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Label1.ForeColor = System.Drawing.SystemColors.ControlLight;
             this.Label1.Location = new Point(283, 74);
             this.Label1.Name = "Label1";
@@ -212,7 +212,7 @@ namespace iPod_Emulator
             //
             this.Label4.AutoSize = true;
             this.Label4.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.Label4.Font = new Font("Montserrat", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            this.Label4.Font = new Font("Montserrat", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.Label4.Location = new Point(10, 12);
             this.Label4.Name = "Label4";
             this.Label4.Size = new Size(125, 16);

@@ -164,7 +164,7 @@ namespace iPod_Emulator
             //Label1
             //
             this.Label1.AutoSize = true;
-            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
             this.Label1.ForeColor = System.Drawing.SystemColors.ControlLight;
             this.Label1.Location = new System.Drawing.Point(283, 74);
             this.Label1.Name = "Label1";
@@ -195,7 +195,7 @@ namespace iPod_Emulator
             //
             this.Label4.AutoSize = true;
             this.Label4.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.Label4.Font = new System.Drawing.Font("Montserrat", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label4.Font = new System.Drawing.Font("Montserrat", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label4.Location = new System.Drawing.Point(10, 12);
             this.Label4.Name = "Label4";
             this.Label4.Size = new System.Drawing.Size(125, 16);
